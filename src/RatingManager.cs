@@ -55,6 +55,8 @@ public class RatingManager : MonoBehaviour
     {
         GameConstan.AddGem(NumberAddGem);
         GameConstan.AddCoin(numberAddCoin);
+        NumberAddGem = 0;
+        numberAddCoin = 0;
         Application.OpenURL("https://play.google.com/store/apps/details?id=com.cook.cookinggameforgirls");
         PlayerPrefs.SetInt("isAlreadyRateGame", 1);
         LeanTween.scale(gameObject, Vector3.zero, 0.2f).setUseEstimatedTime(true).setEase(LeanTweenType.easeInBack).setOnComplete(() =>
